@@ -1,0 +1,9 @@
+namespace Presentation
+{
+	/// <summary>
+	/// The program's context data type.
+	/// </summary>
+	public class ExtractorContext
+	{
+	}
+}
