@@ -7,7 +7,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using Bootstrap;
 using GalroNix.WeRARExtractor.Startup.Properties;
-using Presentation;
 using Strings;
 using Xunit;
 
