@@ -19,7 +19,7 @@ namespace Extractor.Tests
 	{
 		/// <summary>
 		/// Runs Program.Main; each window it shows is recorded as its title and its message (of a
-		/// message box) or its icon, then closed.
+		/// message box, read from Mono's private field msgbox_text) or its icon, then closed.
 		/// </summary>
 		private static string[][] RunMain()
 		{
