@@ -39,8 +39,7 @@ namespace Bootstrap
 					// The fallback text comes from StringTable, which does not depend on
 					// resources. It is used as a format string whose single placeholder receives
 					// both messages joined together.
-					errorMessage = StringTable.GetString9();
-					errorMessage = string.Format(errorMessage, ex.Message + StringTable.GetString10() + ex2.Message);
+					errorMessage = string.Format(StringTable.GetString9(), ex.Message + StringTable.GetString10() + ex2.Message);
 					errorTitle = StringTable.GetString11();
 				}
 				System.Windows.Forms.MessageBox.Show(errorMessage, errorTitle, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
@@ -54,8 +53,7 @@ namespace Bootstrap
 		/// </param>
 		private static void Run(string[] args)
 		{
-			ExtractorApplication appCtx = new ExtractorApplication();
-			appCtx.Run(args);
+			new ExtractorApplication().Run(args);
 		}
 		/// <summary>
 		/// The get critical error message.
